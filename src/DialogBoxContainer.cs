@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds the dialog prefab reference; nothing shown reads it.
+/// Holds the dialog prefab reference; DialogBox reads it.
 /// </summary>
 public class DialogBoxContainer : MonoBehaviour {
 	

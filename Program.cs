@@ -1,0 +1,17 @@
+using UnityEngine;
+GameObject dialog = new GameObject("Dialog");
+DialogBoxPrefab buttons = dialog.AddComponent<DialogBoxPrefab>();
+buttons.ButonAllow = new GameObject("Allow");
+buttons.ButonDisallow = new GameObject("Disallow");
+GameObject scene = new GameObject("Scene");
+scene.AddComponent<DialogBoxContainer>().prefab = dialog;
+scene.AddComponent<DialogBoxButtonTest>();
+scene.AddComponent<AudioSource>();
+scene.AddComponent<MusicManager>().clip_Story = new AudioClip();
+scene.AddComponent<EndOfStory>().Loading = new GameObject("Loading");
+scene.SendMessage("Start");
+scene.SendMessage("OnEnable");
+scene.SendMessage("OnClick");
+buttons.ButonAllow.SendMessage("OnClick");
+Input.anyKey = true;
+scene.SendMessage("Update");
