@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class DialogBox : MonoBehaviour {
-	public void Aplly(string title, System.Action onAllow, System.Action onDisallow) {
+	public void Apply(string title, System.Action onAllow, System.Action onDisallow) {
 		GameObject prefab = ((DialogBoxContainer) FindObjectOfType(typeof(DialogBoxContainer))).prefab;
 		DialogBoxPrefab dialog = prefab.GetComponent<DialogBoxPrefab>();
 		prefab.name = title;

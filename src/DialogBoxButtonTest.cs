@@ -14,7 +14,7 @@ public class DialogBoxButtonTest : MonoBehaviour {
 	void OnClickButton(GameObject go)
 	{
 		GameObject dlgGo = new GameObject("DialogBoxInstance");
-		dlgGo.AddComponent<DialogBox>().Aplly(Time.time.ToString(), OnAllow, OnDisallow);
+		dlgGo.AddComponent<DialogBox>().Apply(Time.time.ToString(), OnAllow, OnDisallow);
 	}
 	
 	void OnOk()
